@@ -1,0 +1,6 @@
+namespace SurfaceCommonHeaders
+{
+    public class Tam
+    {
+    }
+}
