@@ -57,26 +57,26 @@ namespace SurfaceCommonHeaders
         /// CommandId being sent is meaningful. Writing one member overwrites the leading bytes of
         /// all the others.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
         public struct CommandPacket
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionPacket ExtensionCommandData;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CfuOfferCommand CfuOffer;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CfuDataCommand CfuContent;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionPacket ExtensionVerify;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageReadParams StorageRead;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageWriteParams StorageWrite;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageEraseParams StorageErase;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public HashInfo SetComponentHash;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public FlashSecurityModeReq CfuSetFlashSecurityMode;
         }
 
@@ -85,52 +85,52 @@ namespace SurfaceCommonHeaders
         /// member, StorageReadRsp at 256 bytes. Which member to read depends on the command that
         /// was sent. Reading any other member just reinterprets the same bytes.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
         public struct ResponsePacket
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionRsp ExtensionCommandData;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CfuFwVersionResponse CfuGetFwVersion;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CfuOfferResponse CfuOffer;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CfuDataResponse CfuContent;
             /// <summary>
             /// The last-update-status and lowest-version queries reuse the firmware version
             /// response layout, so the same bytes are read through CfuFwVersionResponse.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CfuFwVersionResponse CfuGetLastUpdateStatus;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CfuFwVersionResponse CfuGetLowestSupportedVersion;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionRsp ExtensionVerify;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageInfo StorageGetInfo;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageReadRsp StorageRead;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageWriteRsp StorageWrite;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageEraseRsp StorageErase;
             /// <summary>
             /// Clearing the peripheral firmware cache answers in the erase response shape, a single
             /// 32-bit ExtFlashOpStatus.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StorageEraseRsp ClearPeripheralFwCache;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public StandardTypes.StandardBoolStatus SetComponentHash;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionRsp ExtensionFirstBlock;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionRsp ExtensionLastBlock;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionRsp ExtensionInstall;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionRsp Extensionuninstall;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ExtensionRsp Extensionidentify;
         }
 
@@ -139,12 +139,12 @@ namespace SurfaceCommonHeaders
         /// 264 bytes from the command side. A response read from it overwrites the command that was
         /// sent.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
         public struct PacketData
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CommandPacket Command;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ResponsePacket Response;
         }
 
@@ -178,7 +178,7 @@ namespace SurfaceCommonHeaders
         /// Pack = 1 keeps the fields back to back with no padding: 4 + 4 + 52 * 4 = 216 bytes. The
         /// same struct serves both ExtensionCommandData and ExtensionVerify in CommandPacket.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct ExtensionPacket
         {
             public uint Address;
@@ -190,7 +190,7 @@ namespace SurfaceCommonHeaders
             /// marshalled by value. The number of Val fields must equal the number returned by
             /// Length().
             /// </summary>
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct PDataArray
             {
                 public uint Val0;
@@ -268,7 +268,7 @@ namespace SurfaceCommonHeaders
 /// Result is a single byte and, with Pack = 1, the three uints follow it with no alignment padding
 /// at offsets 1, 5 and 9. Name begins at offset 13.
 /// </summary>
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct ExtensionRsp
         {
             public ExtStatus Result;
@@ -281,7 +281,7 @@ namespace SurfaceCommonHeaders
             /// Thirty-two char fields. How large each one is on the wire depends on the character
             /// set the marshaller applies, and that decides the total size of ExtensionRsp.
             /// </summary>
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct NameArray
             {
                 public char Val0;
@@ -334,7 +334,7 @@ namespace SurfaceCommonHeaders
 /// Address and LengthBytes are both 32-bit. The read reply carries at most the 256 bytes of
 /// StorageReadRsp.Payload.
 /// </summary>
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct StorageReadParams
         {
             public uint Address;
@@ -345,12 +345,12 @@ namespace SurfaceCommonHeaders
         /// The reply is a fixed 256-byte payload with no length field of its own. Only the number
         /// of bytes asked for in StorageReadParams.LengthBytes is expected to be meaningful.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct StorageReadRsp
         {
             public PayloadArray Payload;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct PayloadArray
             {
                 public byte Val0;
@@ -629,14 +629,14 @@ namespace SurfaceCommonHeaders
 /// Header of 8 bytes followed by a fixed 256-byte payload, 264 bytes in all. This makes it the
 /// largest member of CommandPacket. LengthBytes tells how much of Payload is used.
 /// </summary>
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct StorageWriteParams
         {
             public uint Address;
             public uint LengthBytes;
             public PayloadArray Payload;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct PayloadArray
             {
                 public byte Val0;
@@ -910,7 +910,7 @@ namespace SurfaceCommonHeaders
 /// <summary>
 /// Same shape as StorageReadParams: a 32-bit address followed by a 32-bit length.
 /// </summary>
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct StorageEraseParams
         {
             public uint Address;
@@ -920,7 +920,7 @@ namespace SurfaceCommonHeaders
         /// <summary>
         /// Also used as the response to ClearPeripheralFwCache.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct StorageEraseRsp
         {
             /// <summary>
@@ -929,7 +929,7 @@ namespace SurfaceCommonHeaders
             public ExtFlashOpStatus Status;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct StorageWriteRsp
         {
             public ExtFlashOpStatus Status;
@@ -939,7 +939,7 @@ namespace SurfaceCommonHeaders
         /// The alignment fields give the granularity for reads, writes and erases. Addresses and
         /// lengths sent in the storage commands would be chosen as multiples of these.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct StorageInfo
         {
             public uint CapacityBytes;
@@ -1031,10 +1031,10 @@ namespace SurfaceCommonHeaders
         /// The widths add up to 1 + 1 + 2 + 2 + 4 + 22 = 32 bits over Backing, lowest bit first.
         /// Each accessor takes the width first and then the starting bit.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
         public struct CfuInfoOptions
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
             public uint DeprecatedReserved { get { return (uint)StandardTypes.BitField(Backing, 1, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)0); } }
             public uint ResetAfterFwUpdate { get { return (uint)StandardTypes.BitField(Backing, 1, 1);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)1); } }
@@ -1059,14 +1059,14 @@ namespace SurfaceCommonHeaders
         /// All three fields share offset 0, so setting one sets the others. There is only one
         /// offset; its meaning depends on the authentication option chosen.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
         public struct CfuInfoAuth
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint CfuCRCOffsetBytes;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint CfuHashOffsetBytes;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint CfuPKIOffsetBytes;
         }
 
@@ -1106,10 +1106,10 @@ namespace SurfaceCommonHeaders
         /// OfficialBuild in bit 7, Minor in bits 8-23, Major in bits 24-31. For example, Backing
         /// 0x01020380 gives Major 1, Minor 0x0203, OfficialBuild 1 and the other fields 0.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
         public struct CfuComponentVersion
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
             public uint Signer { get { return (uint)StandardTypes.BitField(Backing, 2, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)0); } }
             public uint BuildType { get { return (uint)StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)2); } }
@@ -1128,10 +1128,10 @@ namespace SurfaceCommonHeaders
         /// ComponentId in bits 8-15, ProductId in bits 16-31. Note that the offer-side
         /// CfuOfferProductInfo lays its bits out differently.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
         public struct CfuProductInfo
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
             public uint Bank { get { return (uint)StandardTypes.BitField(Backing, 2, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)0); } }
             public uint Reserved0 { get { return (uint)StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)2); } }
@@ -1282,7 +1282,7 @@ namespace SurfaceCommonHeaders
         /// Pack = 1, so exactly four 32-bit words and 16 bytes. The field order is the wire order
         /// and must not change.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuOfferCommand
         {
             public CfuOfferComponentInfo ComponentInfo;
@@ -1299,10 +1299,10 @@ namespace SurfaceCommonHeaders
         /// A 32-bit word: CFURevision in bits 0-3, Bank in bits 4-5, Reserved0 in bits 6-7,
         /// Milestone in bits 8-11, SFUAVersion in bits 12-15, ProductId in bits 16-31.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
         public struct CfuOfferProductInfo
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
             /// <summary>
             /// Four bits, so 0 to 15. Constants.CfuRevision is 4.
@@ -1321,10 +1321,10 @@ namespace SurfaceCommonHeaders
         /// and Token at byte 3, the same positions as in CfuSpecialOfferComponentInfo, so the
         /// receiver can tell special offers apart from these two bytes.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
         public struct CfuOfferComponentInfo
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
             public uint Reserved0 { get { return (uint)StandardTypes.BitField(Backing, 8, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)0); } }
             public uint Reserved1 { get { return (uint)StandardTypes.BitField(Backing, 6, 8);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)6, (byte)8); } }
@@ -1353,7 +1353,7 @@ namespace SurfaceCommonHeaders
         /// Pack = 1 lays out 16 bytes. Token is at offset 3, RejectReasonCode at 8 and Status at
         /// 12. Only these three bytes carry data.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuOfferResponse
         {
             public Reserved0Array Reserved0;
@@ -1367,7 +1367,7 @@ namespace SurfaceCommonHeaders
             public CfuOfferStatusCodes Status;
             public Reserved3Array Reserved3;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved0Array
             {
                 public byte Val0;
@@ -1382,7 +1382,7 @@ namespace SurfaceCommonHeaders
                  public byte[] Reserved0 { get { return StandardTypes.GetArrayFromStruct<Reserved0Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved0Array, byte>(ref this, value); } }
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved2Array
             {
                 public byte Val0;
@@ -1394,7 +1394,7 @@ namespace SurfaceCommonHeaders
                  public byte[] Reserved2 { get { return StandardTypes.GetArrayFromStruct<Reserved2Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved2Array, byte>(ref this, value); } }
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved3Array
             {
                 public byte Val0;
@@ -1413,7 +1413,7 @@ namespace SurfaceCommonHeaders
         /// 4 to 7, then 52 data bytes, 60 bytes in all. LengthBytes tells how many of the 52 bytes
         /// are used, so values above 52 point past PData.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuDataCommand
         {
             /// <summary>
@@ -1433,7 +1433,7 @@ namespace SurfaceCommonHeaders
             public uint OffsetBytes;
             public PDataArray PData;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct PDataArray
             {
                 public byte Val0;
@@ -1506,7 +1506,7 @@ namespace SurfaceCommonHeaders
 /// Pack = 1: SequenceNumber at offset 0, Reserved0 at 2, Status at 4, then 3 + 8 reserved bytes, 16
 /// bytes in all.
 /// </summary>
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuDataResponse
         {
             public ushort SequenceNumber;
@@ -1515,7 +1515,7 @@ namespace SurfaceCommonHeaders
             public Reserved1Array Reserved1;
             public Reserved2Array Reserved2;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved1Array
             {
                 public byte Val0;
@@ -1527,7 +1527,7 @@ namespace SurfaceCommonHeaders
                  public byte[] Reserved1 { get { return StandardTypes.GetArrayFromStruct<Reserved1Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved1Array, byte>(ref this, value); } }
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved2Array
             {
                 public uint Val0;
@@ -1547,7 +1547,7 @@ namespace SurfaceCommonHeaders
         /// Four bytes. The byte positions mirror CfuOfferComponentInfo: byte 0 is the command code
         /// where the offer has its reserved byte, ComponentId is at byte 2 and Token at byte 3.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuSpecialOfferComponentInfo
         {
             public CfuSpecialOfferCommandCodes CommandCode;
@@ -1563,13 +1563,13 @@ namespace SurfaceCommonHeaders
         /// Sixteen bytes: a 4-byte header followed by three reserved uints, the same size as a
         /// normal offer.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuSpecialOfferInformationOnly
         {
             public CfuSpecialOfferInfoOnlyComponentInfo ComponentInfo;
             public Reserved0Array Reserved0;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved0Array
             {
                 public uint Val0;
@@ -1586,13 +1586,13 @@ namespace SurfaceCommonHeaders
         /// <summary>
         /// Sixteen bytes, the same size as a normal offer, so it goes through the same offer path.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuSpecialOfferCommand
         {
             public CfuSpecialOfferComponentInfo ComponentInfo;
             public Reserved0Array Reserved0;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved0Array
             {
                 public uint Val0;
@@ -1610,7 +1610,7 @@ namespace SurfaceCommonHeaders
         /// Byte 0 holds an info code rather than a command code. ComponentId is expected to be
         /// 0xFF, CfuComponentIdsInfo.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuSpecialOfferInfoOnlyComponentInfo
         {
             public CfuSpecialOfferInfoCodes InfoCode;
@@ -1626,13 +1626,13 @@ namespace SurfaceCommonHeaders
         /// Four header bytes followed by seven 8-byte entries, 60 bytes in all. Only the first
         /// ComponentCount entries hold device data.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuFwVersionResponse
         {
             public CfuFwVersionRspHeader Header;
             public VersionAndProductInfoBlobArray VersionAndProductInfoBlob;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct VersionAndProductInfoBlobArray
             {
                 public CfuProductVersionData Val0;
@@ -1661,10 +1661,10 @@ namespace SurfaceCommonHeaders
 /// A 32-bit word: ComponentCount in bits 0-7, two reserved bytes, FwUpdateRevision in bits 24-27,
 /// Reserved2 in bits 28-30, ExtensionFlag in bit 31.
 /// </summary>
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Pack = 1)]
         public struct CfuFwVersionRspHeader
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
             /// <summary>
             /// The number of valid entries in the blob. The blob holds seven entries, so a count
@@ -1687,7 +1687,7 @@ namespace SurfaceCommonHeaders
         /// Pack = 1: Token at offset 3, Status at 12, the 32-byte Challenge at 16 to 47, then 12
         /// reserved bytes, 60 bytes in all.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuChallengeReportResponse
         {
             public Reserved0Array Reserved0;
@@ -1698,7 +1698,7 @@ namespace SurfaceCommonHeaders
             public ChallengeArray Challenge;
             public Reserved3Array Reserved3;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved0Array
             {
                 public byte Val0;
@@ -1710,7 +1710,7 @@ namespace SurfaceCommonHeaders
                  public byte[] Reserved0 { get { return StandardTypes.GetArrayFromStruct<Reserved0Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved0Array, byte>(ref this, value); } }
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved1Array
             {
                 public byte Val0;
@@ -1727,7 +1727,7 @@ namespace SurfaceCommonHeaders
                  public byte[] Reserved1 { get { return StandardTypes.GetArrayFromStruct<Reserved1Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved1Array, byte>(ref this, value); } }
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved2Array
             {
                 public byte Val0;
@@ -1739,7 +1739,7 @@ namespace SurfaceCommonHeaders
                  public byte[] Reserved2 { get { return StandardTypes.GetArrayFromStruct<Reserved2Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved2Array, byte>(ref this, value); } }
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct ChallengeArray
             {
                 public byte Val0;
@@ -1783,7 +1783,7 @@ namespace SurfaceCommonHeaders
                  public byte[] Challenge { get { return StandardTypes.GetArrayFromStruct<ChallengeArray, byte>(this); } set { StandardTypes.AssignArrayToStruct<ChallengeArray, byte>(ref this, value); } }
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct Reserved3Array
             {
                 public byte Val0;
@@ -1809,7 +1809,7 @@ namespace SurfaceCommonHeaders
         /// <summary>
         /// Eight bytes per component: the version word followed by the product info word.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CfuProductVersionData
         {
             public CfuComponentVersion ComponentVersion;
@@ -1819,7 +1819,7 @@ namespace SurfaceCommonHeaders
         /// <summary>
         /// One byte, the body of CommandIdCfuSetFlashSecurityMode.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct FlashSecurityModeReq
         {
             public FlashSecurityMode SecurityMode;
@@ -1832,7 +1832,7 @@ namespace SurfaceCommonHeaders
         /// buffer, 40 bytes in all. HashSizeBytes tells how much of the buffer is used. A SHA-256
         /// digest is exactly 32 bytes.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct HashInfo
         {
             public HashType HashType;
@@ -1845,7 +1845,7 @@ namespace SurfaceCommonHeaders
             public ushort HashSizeBytes;
             public HashBufferArray HashBuffer;
 
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct HashBufferArray
             {
                 public byte Val0;

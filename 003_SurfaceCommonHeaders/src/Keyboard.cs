@@ -101,7 +101,7 @@ namespace SurfaceCommonHeaders
         public struct CommandPacket
         {
             [FieldOffset(0)] public ushort SetTelemetryInterval;
-            [FieldOffset(0)] public StandardTypes.KeyboardLayout SetKeyboardLayout;
+            [FieldOffset(0)] public Hid.KeyboardLayout SetKeyboardLayout;
             [FieldOffset(0)] public StandardTypes.KeyboardLegend SetKeyboardLegend;
             /// <summary>
             /// GetKeyreportStatus and GetKeyindexStatus both carry a one-byte Key, so the command
@@ -121,7 +121,7 @@ namespace SurfaceCommonHeaders
         [StructLayout(LayoutKind.Explicit)]
         public struct ResponsePacket
         {
-            [FieldOffset(0)] public StandardTypes.KeyboardLayout GetKeyboardLayout;
+            [FieldOffset(0)] public Hid.KeyboardLayout GetKeyboardLayout;
             [FieldOffset(0)] public StandardTypes.KeyboardLegend GetKeyboardLegend;
             [FieldOffset(0)] public Keyboard.ProductId GetKeyboardPid;
             [FieldOffset(0)] public Keyboard.VendorId GetKeyboardVid;

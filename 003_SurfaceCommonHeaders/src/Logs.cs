@@ -341,12 +341,12 @@ namespace SurfaceCommonHeaders
         /// current. The struct is as large as the larger of the two unions. Writing one view
         /// overwrites the bytes seen through the other.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
         public struct PacketData
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public CommandPacket Command;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public ResponsePacket Response;
         }
 
@@ -355,50 +355,50 @@ namespace SurfaceCommonHeaders
         /// meaningful, and which one is chosen by the CommandId sent with it. The struct size is
         /// that of the largest member, LogMfgManufactureData at 518 bytes.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
         public struct CommandPacket
         {
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogReqHeader GetClassInstanceInfo;
             /// <summary>
             /// Same type and offset as GetClassInstanceInfo. Both commands send a LogClassId
             /// followed by a LogPayloadHeader (9 bytes).
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogReqHeader GetLog;
             /// <summary>
             /// Clear sends only the two-byte class id.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogClassId ClearLog;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogTelemetryEvent Telemetryevent;
             /// <summary>
             /// Seconds comes from StandardTypes. Its width is whatever that type defines.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public Seconds SetManufactureTime;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public UInt32 SetManufactureId1;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public UInt32 SetManufactureId2;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public UInt32 SetManufactureId3;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public UInt32 SetManufactureId4;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureSetSerialNum SetManufactureSerialNumber;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureData SetManufactureData;
             /// <summary>
             /// The get-data request sends only the 6-byte header (offset, length, status). The
             /// response returns the same header followed by the data, as SetManufactureData.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgDataHeader GetManufactureData;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogManufactureGuid SetManufactureGuid;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgDeviceName SetMfgDeviceName;
         }
 
@@ -407,87 +407,87 @@ namespace SurfaceCommonHeaders
         /// command that was sent. Reading another member gives the same bytes under a different
         /// layout.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
        public struct ResponsePacket
  
         {   
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogInfoRspPkt GetClassInstanceInfo;
             /// <summary>
             /// LogGet echoes the 9-byte request header and then holds up to 512 data bytes.
             /// LogPayloadHeader.DataSizeBytes tells how many of those bytes are valid.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogGet GetLog;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogRspPkt ClearLog;
             /// <summary>
             /// The only response that lists every log class at once. See LogCapacityRspPkt.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogCapacityRspPkt GetSupported;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureTime GetManufactureTime;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureId GetManufactureId1;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureId GetManufactureId2;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureId GetManufactureId3;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureId GetManufactureId4;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureGetSerialNum GetManufactureSerialNumber;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogManufactureGuidResponse GetManufactureGuid;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgDeviceNameResponse GetMfgDeviceNameCust;
 
             /// <summary>
             /// Set commands return only a two-byte status at offset 0. Everything after it is left
             /// over from earlier contents of the buffer and should be ignored.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus SetManufactureTime;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus SetManufactureId1;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus SetManufactureId2;
             /// <summary>
             /// ClearAll and FlushLogs reuse the 3-byte LogRspPkt shape of ClearLog.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogRspPkt ClearAll;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogRspPkt FlushLogs;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus SetManufactureId3;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus SetManufactureId4;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus SetManufactureSerialNumber;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureDataSize GetManufactureDataSize;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureData SetManufactureData;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgManufactureData GetManufactureData;
             /// <summary>
             /// GUID set uses the GUID status enum. The encoding is the same, but it is a different
             /// type from the other Set* members.
             /// </summary>
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgGuidInfoStatus SetManufactureGuid;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgDeviceNameResponse GetMfgDeviceName;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus SetMfgDeviceName;
-            [System.Runtime.InteropServices.FieldOffset(0)]
+            [global::System.Runtime.InteropServices.FieldOffset(0)]
             public LogMfgCommandInfoStatus EraseExternalDescs;
         }
 
         // MCU descriptor for a log class instance
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogDescriptor
         {
             /// <summary>
@@ -499,7 +499,7 @@ namespace SurfaceCommonHeaders
         }
 
         // MCU Log header for a log class information query response
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogInfoRspPkt
         {
             /// <summary>
@@ -515,7 +515,7 @@ namespace SurfaceCommonHeaders
         /// Six bytes: instance, status, then a four-byte timestamp placed at offset 2 with no
         /// alignment padding because of Pack = 1.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogInfoRsp
         {
             public byte LogInstance;               // specific log instance for which data was requested.
@@ -523,7 +523,7 @@ namespace SurfaceCommonHeaders
             public UInt32 LogTimeStampUtcSecs;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgManufactureTime
         {
             /// <summary>
@@ -533,7 +533,7 @@ namespace SurfaceCommonHeaders
             public Seconds ManufactureTime;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgManufactureId
         {
             /// <summary>
@@ -543,14 +543,14 @@ namespace SurfaceCommonHeaders
             public UInt32 ManufactureID;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgManufactureGetSerialNum
         {
             public LogMfgCommandInfoStatus Status;
             public LogMfgSerialNum ManufactureSerialNum;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogManufactureGuidResponse
         {
             /// <summary>
@@ -561,7 +561,7 @@ namespace SurfaceCommonHeaders
         }
 
         // MCU Log header for log retrieval request
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogReqHeader
         {
             /// <summary>
@@ -575,11 +575,11 @@ namespace SurfaceCommonHeaders
         /// 521 bytes. The request header is echoed first so the caller can match the chunk's offset
         /// and size against what it asked for.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogGet
         {
             public LogReqHeader Request;
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct DataArray
             {
                 /// <summary>
@@ -1135,7 +1135,7 @@ namespace SurfaceCommonHeaders
         /// Six bytes: length (2), type (1), padding count (1), CRC (2). The reader depends on this
         /// size to step from one block to the next.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct BlockHeader
         {
             /// <summary>
@@ -1151,7 +1151,7 @@ namespace SurfaceCommonHeaders
         /// <summary>
         /// Seven bytes: a four-byte offset, a two-byte size, then a one-byte signed status.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogPayloadHeader
         {
             /// <summary>
@@ -1171,7 +1171,7 @@ namespace SurfaceCommonHeaders
         /// <summary>
         /// Three bytes: the class id and a signed one-byte result.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogRspPkt
         {
             public LogClassId LogClass;
@@ -1182,11 +1182,11 @@ namespace SurfaceCommonHeaders
         /// trailing descriptors are present on the wire and have to be recognised by their content,
         /// for example an invalid class or a count of 0.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogCapacityRspPkt                                       //special cased because this one has to has ALL the log classes in one  packet
         {
             public LogClassId LogClass;                                       // putting this here to be able to assemble this packt with same code used for all other GET packets
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct CapacityResponseArray
             {
                 /// <summary>
@@ -1245,8 +1245,8 @@ namespace SurfaceCommonHeaders
         /// header type to read the rest as. Compare LogVersion against LogDataVersion3 and
         /// LogDataVersion4.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Code_Quality", "CA1815: Override equals and operator equals on value types", Justification = "TODO: Remove old architecture file paths.")]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Code_Quality", "CA1815: Override equals and operator equals on value types", Justification = "TODO: Remove old architecture file paths.")]
         public struct LogHeaderV3
         {
             public UInt32 FwVersion;
@@ -1283,8 +1283,8 @@ namespace SurfaceCommonHeaders
         /// Matches V3 through McuManufacturerId, then differs. V3 uses CpuId, DeviceId and a unique
         /// id. V4 uses product, device and core ids followed by reserved words.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Code_Quality", "CA1815: Override equals and operator equals on value types", Justification = "TODO: Remove old architecture file paths.")]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Code_Quality", "CA1815: Override equals and operator equals on value types", Justification = "TODO: Remove old architecture file paths.")]
         public struct LogHeaderV4
         {
             public UInt32 FwVersion;
@@ -1320,7 +1320,7 @@ namespace SurfaceCommonHeaders
         }
 
         // Scb
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CortexM4SystemControlBlock
         {
             public UInt32 Actlr;
@@ -1343,7 +1343,7 @@ namespace SurfaceCommonHeaders
         }
 
         // Stack frame
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CortexM4StackFrame
         {
             public UInt32 R0;
@@ -1356,7 +1356,7 @@ namespace SurfaceCommonHeaders
             public UInt32 Psr;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CortexM4FaultInfo
         {
             public UInt32 Sp;
@@ -1368,7 +1368,7 @@ namespace SurfaceCommonHeaders
             public byte BasePri;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct CortexM4FaultDataBlock
         {
             public Logs.CortexM4SystemControlBlock Scb;
@@ -1376,7 +1376,7 @@ namespace SurfaceCommonHeaders
             public Logs.CortexM4StackFrame StackFrame;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct TraceEventEntry
         {
             public UInt32 TimestampUtcsec;
@@ -1384,28 +1384,28 @@ namespace SurfaceCommonHeaders
             public UInt32 OptionalData;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct OpcodeValuePairsHeader
         {
             public UInt32 Opcode;
             public UInt16 OpcodeValuePairsCount;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct HealthLogInfo
         {
             public UInt32 TimeStampUtcSecs;
             public LogSaveInitiator SaveInitiator;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct HealthIndicatorEntry
         {
             public UInt32 UniqueCode;
             public UInt32 Count;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogStackSummary
         {
             public UInt32 StackPointerAddress;
@@ -1449,20 +1449,20 @@ namespace SurfaceCommonHeaders
             public UInt16 Total;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgManufactureSetSerialNum
         {
             public LogMfgSerialNum ManufactureSerialNum;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgManufactureDataSize
         {
             public LogMfgCommandInfoStatus Status;
             public UInt16 DataSizeBytes;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgDataHeader
         {
             /// <summary>
@@ -1475,18 +1475,18 @@ namespace SurfaceCommonHeaders
             public LogMfgCommandInfoStatus Status;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgDeviceNameResponse
         {
             public LogMfgCommandInfoStatus Status;
             public LogMfgDeviceName MfgDeviceName;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgManufactureData
         {
             public LogMfgDataHeader Header;
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct DataArray
             {
                 /// <summary>
@@ -2028,10 +2028,10 @@ namespace SurfaceCommonHeaders
             public DataArray Data;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgSerialNum
         {
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct SerialNumArray
             {
                 /// <summary>
@@ -2126,10 +2126,10 @@ namespace SurfaceCommonHeaders
 
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogManufactureGuid
         {
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct ManufactureGuidArray
             {
                 /// <summary>
@@ -2175,10 +2175,10 @@ namespace SurfaceCommonHeaders
             public ManufactureGuidArray ManufactureGuid;
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgDeviceName
         {
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct MfgDeviceNameArray
             {
                 /// <summary>
@@ -2272,10 +2272,10 @@ namespace SurfaceCommonHeaders
         /// Same 64-byte shape as LogMfgDeviceName. Nothing in this file's packet unions refers to
         /// it.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogMfgDeviceNameCust
         {
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct MfgDeviceNameCustArray
             {
                 /// <summary>
@@ -2365,7 +2365,7 @@ namespace SurfaceCommonHeaders
             public MfgDeviceNameCustArray MfgDeviceNameCust;      // 0 - 64 bytes, Omitted if Length = 0
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
         public struct LogTelemetryEvent
         {
             /// <summary>
@@ -2377,7 +2377,7 @@ namespace SurfaceCommonHeaders
             public UInt32 EventCode;
             public UInt32 Reserved0;
             public UInt32 Reserved1;
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
+            [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
             public struct OptionalDataArray
             {
                 /// <summary>

@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 
 namespace SurfaceCommonHeaders
 {
@@ -146,6 +149,169 @@ namespace SurfaceCommonHeaders
             DebugModeON = 1,
         }
         /// <summary>
+        /// One-byte codes that the controllers' packets carry. Their values are defined by the
+        /// firmware; these declarations fix only their width on the wire.
+        /// </summary>
+        public enum BatteryProtectionStatus : byte
+        {
+        }
+
+        public enum BclDisengageCounter : byte
+        {
+        }
+
+        public enum BclDisengageStatus : byte
+        {
+        }
+
+        public enum DeviceConfigType : byte
+        {
+        }
+
+        public enum DeviceId : byte
+        {
+        }
+
+        public enum DeviceLock : byte
+        {
+        }
+
+        public enum DeviceLockSetting : byte
+        {
+        }
+
+        public enum DeviceLockValue : byte
+        {
+        }
+
+        public enum DeviceScreenDynamicRange : byte
+        {
+        }
+
+        public enum DeviceScreenType : byte
+        {
+        }
+
+        public enum DeviceStorageCapacity : byte
+        {
+        }
+
+        public enum DeviceStorageType : byte
+        {
+        }
+
+        public enum DeviceStorageVendor : byte
+        {
+        }
+
+        public enum DeviceTouchScreenCellType : byte
+        {
+        }
+
+        public enum GpioPinState : byte
+        {
+        }
+
+        public enum HallLidGpioState : byte
+        {
+        }
+
+        public enum KeyboardLegend : byte
+        {
+        }
+
+        public enum LidState : byte
+        {
+        }
+
+        public enum PostureFormFactorFlags : byte
+        {
+        }
+
+        public enum ProPostureState : byte
+        {
+        }
+
+        public enum SkuKeyEntries : byte
+        {
+        }
+
+        public enum SkuScreenSize : byte
+        {
+        }
+
+        public enum SocHsmPowerState : byte
+        {
+        }
+
+        public enum StandardResponseStatus : byte
+        {
+        }
+
+        public enum SystemBootStatusFlags : byte
+        {
+        }
+
+        public enum SystemPowerState : byte
+        {
+        }
+
+        public enum SystemRestartReason : byte
+        {
+        }
+
+        public enum TargetCategory : byte
+        {
+        }
+
+        /// <summary>
+        /// A form factor id. Four bytes wide, so that Posture.Constants.FormFactorInvalid
+        /// (0xFFFFFFFF) fits.
+        /// </summary>
+        public enum PostureFormFactor : uint
+        {
+        }
+
+        /// <summary>
+        /// The four-byte form of StandardBoolStatus.
+        /// </summary>
+        public enum Standard32BoolStatus : uint
+        {
+        }
+
+        /// <summary>
+        /// % A delay or duration in milliseconds
+        /// </summary>
+        public struct MilliSeconds
+        {
+            public uint Time;
+        };
+
+        /// <summary>
+        /// % A delay in seconds, 16 bits wide
+        /// </summary>
+        public struct Seconds16Bit
+        {
+            public ushort Time;
+        };
+
+        /// <summary>
+        /// % Address of an 8-bit register to read
+        /// </summary>
+        public struct RegU8
+        {
+            public byte Reg;
+        };
+
+        /// <summary>
+        /// % 16-bit value read from a register
+        /// </summary>
+        public struct RegDataU16
+        {
+            public ushort Data;
+        };
+
+        /// <summary>
         /// Has the same value as StandardIntPowerUpOff.
         /// </summary>
         public const byte StandardIntPowerUpMode = 0;
@@ -197,5 +363,85 @@ namespace SurfaceCommonHeaders
         /// Shorthand that replaces the low byte and keeps the high byte, so values above 255 throw.
         /// </summary>
         public static void BitField(ref ushort destination, ushort value) => BitField(ref destination, value, 8, 0);
+
+        /// <summary>
+        /// The 32-bit form of BitField. Unlike the ushort overload it returns the whole field, so
+        /// Backing 0x01020380 with size 16 and offset 8 gives 0x0203.
+        /// </summary>
+        public static uint BitField(uint input, byte sizeInBits, byte offset)
+        {
+            return (uint)((input & (((1UL << sizeInBits) - 1) << offset)) >> offset);
+        }
+
+        /// <summary>
+        /// Writes value into sizeInBits bits of a 32-bit destination starting at offset and leaves
+        /// every other bit unchanged. A value that does not fit throws before destination is touched.
+        /// </summary>
+        public static void BitField(ref uint destination, uint value, byte sizeInBits, byte offset)
+        {
+            if (value >= (1UL << sizeInBits))
+            {
+                throw new global::System.ArgumentException("Attempted to store a value larger than the bit field");
+            }
+
+            destination = (uint)((destination & ~(((1UL << sizeInBits) - 1) << offset)) | ((ulong)value << offset));
+        }
+
+        /// <summary>
+        /// The 8-bit form of the setter, for byte-backed registers. A value that does not fit
+        /// throws before destination is touched.
+        /// </summary>
+        public static void BitField(ref byte destination, byte value, byte sizeInBits, byte offset)
+        {
+            ushort wide = destination;
+            BitField(ref wide, value, sizeInBits, offset);
+            destination = (byte)wide;
+        }
+
+        /// <summary>
+        /// Copies the Val0..ValN fields of an inline-array struct into a new array, so changing the
+        /// array does not change the struct.
+        /// </summary>
+        public static TElement[] GetArrayFromStruct<TStruct, TElement>(TStruct source) where TStruct : struct
+        {
+            FieldInfo[] fields = ArrayFields(typeof(TStruct));
+            TElement[] result = new TElement[fields.Length];
+            for (int i = 0; i < fields.Length; i++)
+            {
+                result[i] = (TElement)fields[i].GetValue(source);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Copies values into the first Val fields of an inline-array struct and leaves the rest as
+        /// they were. An array longer than the struct throws before the struct is touched.
+        /// </summary>
+        public static void AssignArrayToStruct<TStruct, TElement>(ref TStruct destination, TElement[] values) where TStruct : struct
+        {
+            FieldInfo[] fields = ArrayFields(typeof(TStruct));
+            if (values.Length > fields.Length)
+            {
+                throw new global::System.ArgumentException("Attempted to store more elements than the array holds");
+            }
+
+            object boxed = destination;
+            for (int i = 0; i < values.Length; i++)
+            {
+                fields[i].SetValue(boxed, values[i]);
+            }
+            destination = (TStruct)boxed;
+        }
+
+        /// <summary>
+        /// The Val fields of an inline-array struct, ordered by their index.
+        /// </summary>
+        private static FieldInfo[] ArrayFields(Type arrayType)
+        {
+            return arrayType.GetFields(BindingFlags.Public | BindingFlags.Instance)
+                .Where(field => Regex.IsMatch(field.Name, "^Val[0-9]+$"))
+                .OrderBy(field => int.Parse(field.Name.Substring(3)))
+                .ToArray();
+        }
     }
 }

@@ -2309,7 +2309,7 @@ public class Touchpad
   public struct KeyboardInfo
   {
     public Touchpad.ResponseStatus Status;
-    public StandardTypes.KeyboardLayout Kblayout;
+    public Hid.KeyboardLayout Kblayout;
     public StandardTypes.KeyboardLegend Kblegend;
   }
   #endregion
