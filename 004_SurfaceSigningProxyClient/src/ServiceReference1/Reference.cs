@@ -89,4 +89,36 @@ namespace SurfaceSigningProxyClient.ServiceReference1 {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISurfaceProxySigningServer/Sign", ReplyAction="http://tempuri.org/ISurfaceProxySigningServer/SignResponse")]
         System.Threading.Tasks.Task<byte[]> SignAsync(string szProduct, byte[] dataToSign);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SurfaceProxySigningServerClient : System.ServiceModel.ClientBase<SurfaceSigningProxyClient.ServiceReference1.ISurfaceProxySigningServer>, SurfaceSigningProxyClient.ServiceReference1.ISurfaceProxySigningServer {
+        
+        public SurfaceProxySigningServerClient() {
+        }
+        
+        public string GetData(int value) {
+            return base.Channel.GetData(value);
+        }
+        
+        public System.Threading.Tasks.Task<string> GetDataAsync(int value) {
+            return base.Channel.GetDataAsync(value);
+        }
+        
+        public SurfaceSigningProxyClient.ServiceReference1.CompositeType GetDataUsingDataContract(SurfaceSigningProxyClient.ServiceReference1.CompositeType composite) {
+            return base.Channel.GetDataUsingDataContract(composite);
+        }
+        
+        public System.Threading.Tasks.Task<SurfaceSigningProxyClient.ServiceReference1.CompositeType> GetDataUsingDataContractAsync(SurfaceSigningProxyClient.ServiceReference1.CompositeType composite) {
+            return base.Channel.GetDataUsingDataContractAsync(composite);
+        }
+        
+        public byte[] Sign(string szProduct, byte[] dataToSign) {
+            return base.Channel.Sign(szProduct, dataToSign);
+        }
+        
+        public System.Threading.Tasks.Task<byte[]> SignAsync(string szProduct, byte[] dataToSign) {
+            return base.Channel.SignAsync(szProduct, dataToSign);
+        }
+    }
 }
