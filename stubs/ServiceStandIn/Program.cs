@@ -60,7 +60,7 @@ namespace ServiceStandIn
             {
                 request = XDocument.Load(reader).Root.Element(Soap + "Body").Elements().First();
             }
-            Console.WriteLine($"{action}");
+            Console.WriteLine(action);
 
             XElement answer;
             int status = 200;

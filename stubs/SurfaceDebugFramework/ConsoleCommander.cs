@@ -41,8 +41,7 @@ namespace Microsoft.Devices.SurfaceDebugFramework.ConsoleShared
             Type controller = typeof(StandardTypes).Assembly.GetTypes()
                 .FirstOrDefault(type => !type.IsNested
                     && string.Equals(type.Name, args[next], StringComparison.OrdinalIgnoreCase)
-                    && type.GetNestedType("CommandId") != null
-                    && type.GetNestedType("CommandId").IsEnum);
+                    && type.GetNestedType("CommandId")?.IsEnum == true);
             if (controller == null)
             {
                 throw new ArgumentException($"Unknown controller '{args[next]}'.");
