@@ -16,7 +16,7 @@ namespace Tests
         {
             foreach (var content in new[] { new byte[] { 1, 2, 3 }, new byte[300000] })
             {
-                string file = Path.Combine(work, $"image{content.Length}.bin");
+                string file = Path.Combine(work, $"fw-hdr{content.Length}.bin");
                 File.WriteAllBytes(file, content);
 
                 var run = Programs.Run(Folder, Exe, "Board7", file);

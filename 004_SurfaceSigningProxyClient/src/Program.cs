@@ -41,24 +41,22 @@ namespace SurfaceSigningProxyClient
             // check for proper command line args
             foreach (string arg in args)
             {
-                // IndexOf matches anywhere in an argument, so a file name such as "my-house.bin"
-                // also shows usage instead of signing.
-                if (arg.IndexOf("-h", StringComparison.OrdinalIgnoreCase) != -1)            // generic argument check
+                if (string.Equals(arg, "-h", StringComparison.OrdinalIgnoreCase))            // generic argument check
                 {
                     retVal = CommandToRun.SHOW_USAGE;
                     break;
                 }
-                else if (arg.IndexOf("/h", StringComparison.OrdinalIgnoreCase) != -1)       // windows generic argument check
+                else if (string.Equals(arg, "/h", StringComparison.OrdinalIgnoreCase))       // windows generic argument check
                 {
                     retVal = CommandToRun.SHOW_USAGE;
                     break;
                 }
-                else if (arg.IndexOf("/?", StringComparison.OrdinalIgnoreCase) != -1)       // windows generic argument check
+                else if (string.Equals(arg, "/?", StringComparison.OrdinalIgnoreCase))       // windows generic argument check
                 {
                     retVal = CommandToRun.SHOW_USAGE;
                     break;
                 }
-                else if (arg.IndexOf("-?", StringComparison.OrdinalIgnoreCase) != -1)       // generic argument check
+                else if (string.Equals(arg, "-?", StringComparison.OrdinalIgnoreCase))       // generic argument check
                 {
                     retVal = CommandToRun.SHOW_USAGE;
                     break;
