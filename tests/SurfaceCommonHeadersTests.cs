@@ -28,6 +28,12 @@ namespace Tests
             var config = new Hid.WirelessBladeConfig { Control = 0x81 };
             config.EnableCapsLed = 1;
             Assert.Equal(0x83, config.Control);
+
+            for (int n = 1; n <= 32; n++)
+            {
+                var variant = (FwUpdate.CfuHwCompatibilityVariantMask)Enum.Parse(typeof(FwUpdate.CfuHwCompatibilityVariantMask), $"CfuHwCompatibilityVariantMask000Variant{n}Bitmask");
+                Assert.Equal(1u << (n - 1), (uint)variant);
+            }
         }
 
         [Fact]
