@@ -111,6 +111,7 @@ namespace SurfaceSigningProxyClient
                     Console.ForegroundColor = ConsoleColor.Red;
                     Console.WriteLine("ERROR: Invalid number of command line arguments.");
                     ShowUsage();
+                    client.Close();
                     return;
                 }
 
@@ -119,6 +120,7 @@ namespace SurfaceSigningProxyClient
 
                 // Sign the file
                 byte[] signedData = client.Sign(args[0], dataToSign);
+                client.Close();
 
                 // Save signed file
                 String szFileOut = args[1];
