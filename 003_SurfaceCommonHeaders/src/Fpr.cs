@@ -40,7 +40,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (uint)2;
+                    return 2;
                 }
                 /// <summary>
                 /// An array view of the Val fields, built through StandardTypes. The getter returns
@@ -81,7 +81,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (uint)4;
+                    return 4;
                 }
                 public byte[] FwChecksum
                 {
@@ -187,7 +187,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (uint)72;
+                    return 72;
                 }
                 public byte[] TestCommandPayload
                 {
@@ -293,7 +293,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (uint)72;
+                    return 72;
                 }
                 public byte[] CommandPayload
                 {
@@ -399,7 +399,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (uint)72;
+                    return 72;
                 }
                 public byte[] PayloadBytes
                 {
@@ -689,7 +689,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (uint)255;
+                    return 255;
                 }
                 public byte[] CommandPayload
                 {
@@ -799,7 +799,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (uint)72;
+                    return 72;
                 }
                 public byte[] CommandPayload
                 {

@@ -249,7 +249,7 @@ namespace SurfaceCommonHeaders
                 /// Element count, not a byte count. It has to match the number of Val fields above,
                 /// because the array helpers go by the declared fields.
                 /// </summary>
-                public uint Length() { return (uint)52; }
+                public uint Length() { return 52; }
 
 
                  /// <summary>
@@ -319,7 +319,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Element count of the Name fields, not a byte length.
                 /// </summary>
-                public uint Length() { return (uint)32; }
+                public uint Length() { return 32; }
 
 
                  /// <summary>
@@ -613,7 +613,7 @@ namespace SurfaceCommonHeaders
                 /// Element count of the Payload fields. It matches the 256-byte read and write
                 /// buffers.
                 /// </summary>
-                public uint Length() { return (uint)256; }
+                public uint Length() { return 256; }
 
 
                  /// <summary>
@@ -895,7 +895,7 @@ namespace SurfaceCommonHeaders
                 public byte Val253;
                 public byte Val254;
                 public byte Val255;
-                public uint Length() { return (uint)256; }
+                public uint Length() { return 256; }
 
 
                  /// <summary>
@@ -1036,21 +1036,21 @@ namespace SurfaceCommonHeaders
         {
             [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
-            public uint DeprecatedReserved { get { return (uint)StandardTypes.BitField(Backing, 1, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)0); } }
-            public uint ResetAfterFwUpdate { get { return (uint)StandardTypes.BitField(Backing, 1, 1);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)1); } }
+            public uint DeprecatedReserved { get { return StandardTypes.BitField(Backing, 1, 0);  } set { StandardTypes.BitField(ref Backing, value, 1, 0); } }
+            public uint ResetAfterFwUpdate { get { return StandardTypes.BitField(Backing, 1, 1);  } set { StandardTypes.BitField(ref Backing, value, 1, 1); } }
             /// <summary>
             /// Two bits at bit 2, so values 0 to 3, matching the CfuAuthenticationOpts values.
             /// </summary>
-            public uint Auth { get { return (uint)StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)2); } }
+            public uint Auth { get { return StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, value, 2, 2); } }
             /// <summary>
             /// Two bits at bit 4, so values 0 to 3, matching the CfuFillingOpts values.
             /// </summary>
-            public uint Fill { get { return (uint)StandardTypes.BitField(Backing, 2, 4);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)4); } }
+            public uint Fill { get { return StandardTypes.BitField(Backing, 2, 4);  } set { StandardTypes.BitField(ref Backing, value, 2, 4); } }
             /// <summary>
             /// Four bits at bit 6, so values 0 to 15. CfuChallengeType uses 0 to 5.
             /// </summary>
-            public uint ChallengeRespType { get { return (uint)StandardTypes.BitField(Backing, 4, 6);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)4, (byte)6); } }
-            public uint Padding { get { return (uint)StandardTypes.BitField(Backing, 22, 10);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)22, (byte)10); } }
+            public uint ChallengeRespType { get { return StandardTypes.BitField(Backing, 4, 6);  } set { StandardTypes.BitField(ref Backing, value, 4, 6); } }
+            public uint Padding { get { return StandardTypes.BitField(Backing, 22, 10);  } set { StandardTypes.BitField(ref Backing, value, 22, 10); } }
         }
 
 
@@ -1111,15 +1111,15 @@ namespace SurfaceCommonHeaders
         {
             [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
-            public uint Signer { get { return (uint)StandardTypes.BitField(Backing, 2, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)0); } }
-            public uint BuildType { get { return (uint)StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)2); } }
-            public uint Reserved0 { get { return (uint)StandardTypes.BitField(Backing, 3, 4);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)3, (byte)4); } }
-            public uint OfficialBuild { get { return (uint)StandardTypes.BitField(Backing, 1, 7);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)7); } }
+            public uint Signer { get { return StandardTypes.BitField(Backing, 2, 0);  } set { StandardTypes.BitField(ref Backing, value, 2, 0); } }
+            public uint BuildType { get { return StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, value, 2, 2); } }
+            public uint Reserved0 { get { return StandardTypes.BitField(Backing, 3, 4);  } set { StandardTypes.BitField(ref Backing, value, 3, 4); } }
+            public uint OfficialBuild { get { return StandardTypes.BitField(Backing, 1, 7);  } set { StandardTypes.BitField(ref Backing, value, 1, 7); } }
             /// <summary>
             /// Sixteen bits wide, so Minor runs from 0 to 65535. Major is only 8 bits wide.
             /// </summary>
-            public uint Minor { get { return (uint)StandardTypes.BitField(Backing, 16, 8);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)16, (byte)8); } }
-            public uint Major { get { return (uint)StandardTypes.BitField(Backing, 8, 24);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)24); } }
+            public uint Minor { get { return StandardTypes.BitField(Backing, 16, 8);  } set { StandardTypes.BitField(ref Backing, value, 16, 8); } }
+            public uint Major { get { return StandardTypes.BitField(Backing, 8, 24);  } set { StandardTypes.BitField(ref Backing, value, 8, 24); } }
         }
 
 
@@ -1133,15 +1133,15 @@ namespace SurfaceCommonHeaders
         {
             [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
-            public uint Bank { get { return (uint)StandardTypes.BitField(Backing, 2, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)0); } }
-            public uint Reserved0 { get { return (uint)StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)2); } }
-            public uint Milestone { get { return (uint)StandardTypes.BitField(Backing, 4, 4);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)4, (byte)4); } }
+            public uint Bank { get { return StandardTypes.BitField(Backing, 2, 0);  } set { StandardTypes.BitField(ref Backing, value, 2, 0); } }
+            public uint Reserved0 { get { return StandardTypes.BitField(Backing, 2, 2);  } set { StandardTypes.BitField(ref Backing, value, 2, 2); } }
+            public uint Milestone { get { return StandardTypes.BitField(Backing, 4, 4);  } set { StandardTypes.BitField(ref Backing, value, 4, 4); } }
             /// <summary>
             /// Eight bits wide, enough for the component numbers and for the 0xFE and 0xFF special
             /// ids.
             /// </summary>
-            public uint ComponentId { get { return (uint)StandardTypes.BitField(Backing, 8, 8);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)8); } }
-            public uint ProductId { get { return (uint)StandardTypes.BitField(Backing, 16, 16);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)16, (byte)16); } }
+            public uint ComponentId { get { return StandardTypes.BitField(Backing, 8, 8);  } set { StandardTypes.BitField(ref Backing, value, 8, 8); } }
+            public uint ProductId { get { return StandardTypes.BitField(Backing, 16, 16);  } set { StandardTypes.BitField(ref Backing, value, 16, 16); } }
         }
 
         
@@ -1306,12 +1306,12 @@ namespace SurfaceCommonHeaders
             /// <summary>
             /// Four bits, so 0 to 15. Constants.CfuRevision is 4.
             /// </summary>
-            public uint CFURevision { get { return (uint)StandardTypes.BitField(Backing, 4, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)4, (byte)0); } }
-            public uint Bank { get { return (uint)StandardTypes.BitField(Backing, 2, 4);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)4); } }
-            public uint Reserved0 { get { return (uint)StandardTypes.BitField(Backing, 2, 6);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)2, (byte)6); } }
-            public uint Milestone { get { return (uint)StandardTypes.BitField(Backing, 4, 8);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)4, (byte)8); } }
-            public uint SFUAVersion { get { return (uint)StandardTypes.BitField(Backing, 4, 12);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)4, (byte)12); } }
-            public uint ProductId { get { return (uint)StandardTypes.BitField(Backing, 16, 16);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)16, (byte)16); } }
+            public uint CFURevision { get { return StandardTypes.BitField(Backing, 4, 0);  } set { StandardTypes.BitField(ref Backing, value, 4, 0); } }
+            public uint Bank { get { return StandardTypes.BitField(Backing, 2, 4);  } set { StandardTypes.BitField(ref Backing, value, 2, 4); } }
+            public uint Reserved0 { get { return StandardTypes.BitField(Backing, 2, 6);  } set { StandardTypes.BitField(ref Backing, value, 2, 6); } }
+            public uint Milestone { get { return StandardTypes.BitField(Backing, 4, 8);  } set { StandardTypes.BitField(ref Backing, value, 4, 8); } }
+            public uint SFUAVersion { get { return StandardTypes.BitField(Backing, 4, 12);  } set { StandardTypes.BitField(ref Backing, value, 4, 12); } }
+            public uint ProductId { get { return StandardTypes.BitField(Backing, 16, 16);  } set { StandardTypes.BitField(ref Backing, value, 16, 16); } }
         }
 
         /// <summary>
@@ -1325,24 +1325,24 @@ namespace SurfaceCommonHeaders
         {
             [global::System.Runtime.InteropServices.FieldOffset(0)]
             public uint Backing;
-            public uint Reserved0 { get { return (uint)StandardTypes.BitField(Backing, 8, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)0); } }
-            public uint Reserved1 { get { return (uint)StandardTypes.BitField(Backing, 6, 8);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)6, (byte)8); } }
+            public uint Reserved0 { get { return StandardTypes.BitField(Backing, 8, 0);  } set { StandardTypes.BitField(ref Backing, value, 8, 0); } }
+            public uint Reserved1 { get { return StandardTypes.BitField(Backing, 6, 8);  } set { StandardTypes.BitField(ref Backing, value, 6, 8); } }
             /// <summary>
             /// Bit 14 of the word, the second-highest bit of byte 1.
             /// </summary>
-            public uint ForceImmediateReset { get { return (uint)StandardTypes.BitField(Backing, 1, 14);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)14); } }
+            public uint ForceImmediateReset { get { return StandardTypes.BitField(Backing, 1, 14);  } set { StandardTypes.BitField(ref Backing, value, 1, 14); } }
             /// <summary>
             /// Bit 15 of the word, the top bit of byte 1.
             /// </summary>
-            public uint ForceIgnoreVersion { get { return (uint)StandardTypes.BitField(Backing, 1, 15);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)15); } }
+            public uint ForceIgnoreVersion { get { return StandardTypes.BitField(Backing, 1, 15);  } set { StandardTypes.BitField(ref Backing, value, 1, 15); } }
             /// <summary>
             /// Bits 16-23. Values 0xFE and 0xFF turn this into a special offer.
             /// </summary>
-            public uint ComponentId { get { return (uint)StandardTypes.BitField(Backing, 8, 16);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)16); } }
+            public uint ComponentId { get { return StandardTypes.BitField(Backing, 8, 16);  } set { StandardTypes.BitField(ref Backing, value, 8, 16); } }
             /// <summary>
             /// Bits 24-31. Expected to hold a CfuTokens value.
             /// </summary>
-            public uint Token { get { return (uint)StandardTypes.BitField(Backing, 8, 24);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)24); } }
+            public uint Token { get { return StandardTypes.BitField(Backing, 8, 24);  } set { StandardTypes.BitField(ref Backing, value, 8, 24); } }
         }
 
 
@@ -1372,7 +1372,7 @@ namespace SurfaceCommonHeaders
                 public byte Val0;
                 public byte Val1;
                 public byte Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  /// <summary>
@@ -1387,7 +1387,7 @@ namespace SurfaceCommonHeaders
                 public byte Val0;
                 public byte Val1;
                 public byte Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  public byte[] Reserved2 { get { return StandardTypes.GetArrayFromStruct<Reserved2Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved2Array, byte>(ref this, value); } }
@@ -1399,7 +1399,7 @@ namespace SurfaceCommonHeaders
                 public byte Val0;
                 public byte Val1;
                 public byte Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  public byte[] Reserved3 { get { return StandardTypes.GetArrayFromStruct<Reserved3Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved3Array, byte>(ref this, value); } }
@@ -1490,7 +1490,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Element count of the data bytes, equal to Constants.PacketMaxSize.
                 /// </summary>
-                public uint Length() { return (uint)52; }
+                public uint Length() { return 52; }
 
 
                  /// <summary>
@@ -1520,7 +1520,7 @@ namespace SurfaceCommonHeaders
                 public byte Val0;
                 public byte Val1;
                 public byte Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  public byte[] Reserved1 { get { return StandardTypes.GetArrayFromStruct<Reserved1Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved1Array, byte>(ref this, value); } }
@@ -1531,7 +1531,7 @@ namespace SurfaceCommonHeaders
             {
                 public uint Val0;
                 public uint Val1;
-                public uint Length() { return (uint)2; }
+                public uint Length() { return 2; }
 
 
                  /// <summary>
@@ -1574,7 +1574,7 @@ namespace SurfaceCommonHeaders
                 public uint Val0;
                 public uint Val1;
                 public uint Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  public uint[] Reserved0 { get { return StandardTypes.GetArrayFromStruct<Reserved0Array, uint>(this); } set { StandardTypes.AssignArrayToStruct<Reserved0Array, uint>(ref this, value); } }
@@ -1597,7 +1597,7 @@ namespace SurfaceCommonHeaders
                 public uint Val0;
                 public uint Val1;
                 public uint Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  public uint[] Reserved0 { get { return StandardTypes.GetArrayFromStruct<Reserved0Array, uint>(this); } set { StandardTypes.AssignArrayToStruct<Reserved0Array, uint>(ref this, value); } }
@@ -1644,7 +1644,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Element count, equal to Constants.CfuMaxComponents.
                 /// </summary>
-                public uint Length() { return (uint)7; }
+                public uint Length() { return 7; }
 
 
                  /// <summary>
@@ -1669,12 +1669,12 @@ namespace SurfaceCommonHeaders
             /// The number of valid entries in the blob. The blob holds seven entries, so a count
             /// above 7 cannot be read from it.
             /// </summary>
-            public uint ComponentCount { get { return (uint)StandardTypes.BitField(Backing, 8, 0);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)0); } }
-            public uint Reserved0 { get { return (uint)StandardTypes.BitField(Backing, 8, 8);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)8); } }
-            public uint Reserved1 { get { return (uint)StandardTypes.BitField(Backing, 8, 16);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)8, (byte)16); } }
-            public uint FwUpdateRevision { get { return (uint)StandardTypes.BitField(Backing, 4, 24);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)4, (byte)24); } }
-            public uint Reserved2 { get { return (uint)StandardTypes.BitField(Backing, 3, 28);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)3, (byte)28); } }
-            public uint ExtensionFlag { get { return (uint)StandardTypes.BitField(Backing, 1, 31);  } set { StandardTypes.BitField(ref Backing, (uint)value, (byte)1, (byte)31); } }
+            public uint ComponentCount { get { return StandardTypes.BitField(Backing, 8, 0);  } set { StandardTypes.BitField(ref Backing, value, 8, 0); } }
+            public uint Reserved0 { get { return StandardTypes.BitField(Backing, 8, 8);  } set { StandardTypes.BitField(ref Backing, value, 8, 8); } }
+            public uint Reserved1 { get { return StandardTypes.BitField(Backing, 8, 16);  } set { StandardTypes.BitField(ref Backing, value, 8, 16); } }
+            public uint FwUpdateRevision { get { return StandardTypes.BitField(Backing, 4, 24);  } set { StandardTypes.BitField(ref Backing, value, 4, 24); } }
+            public uint Reserved2 { get { return StandardTypes.BitField(Backing, 3, 28);  } set { StandardTypes.BitField(ref Backing, value, 3, 28); } }
+            public uint ExtensionFlag { get { return StandardTypes.BitField(Backing, 1, 31);  } set { StandardTypes.BitField(ref Backing, value, 1, 31); } }
         }
 
 
@@ -1703,7 +1703,7 @@ namespace SurfaceCommonHeaders
                 public byte Val0;
                 public byte Val1;
                 public byte Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  public byte[] Reserved0 { get { return StandardTypes.GetArrayFromStruct<Reserved0Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved0Array, byte>(ref this, value); } }
@@ -1720,7 +1720,7 @@ namespace SurfaceCommonHeaders
                 public byte Val5;
                 public byte Val6;
                 public byte Val7;
-                public uint Length() { return (uint)8; }
+                public uint Length() { return 8; }
 
 
                  public byte[] Reserved1 { get { return StandardTypes.GetArrayFromStruct<Reserved1Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved1Array, byte>(ref this, value); } }
@@ -1732,7 +1732,7 @@ namespace SurfaceCommonHeaders
                 public byte Val0;
                 public byte Val1;
                 public byte Val2;
-                public uint Length() { return (uint)3; }
+                public uint Length() { return 3; }
 
 
                  public byte[] Reserved2 { get { return StandardTypes.GetArrayFromStruct<Reserved2Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved2Array, byte>(ref this, value); } }
@@ -1773,7 +1773,7 @@ namespace SurfaceCommonHeaders
                 public byte Val29;
                 public byte Val30;
                 public byte Val31;
-                public uint Length() { return (uint)32; }
+                public uint Length() { return 32; }
 
 
                  /// <summary>
@@ -1797,7 +1797,7 @@ namespace SurfaceCommonHeaders
                 public byte Val9;
                 public byte Val10;
                 public byte Val11;
-                public uint Length() { return (uint)12; }
+                public uint Length() { return 12; }
 
 
                  public byte[] Reserved3 { get { return StandardTypes.GetArrayFromStruct<Reserved3Array, byte>(this); } set { StandardTypes.AssignArrayToStruct<Reserved3Array, byte>(ref this, value); } }
@@ -1879,7 +1879,7 @@ namespace SurfaceCommonHeaders
                 public byte Val29;
                 public byte Val30;
                 public byte Val31;
-                public uint Length() { return (uint)32; }
+                public uint Length() { return 32; }
 
 
                  /// <summary>

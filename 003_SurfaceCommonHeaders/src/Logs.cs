@@ -588,7 +588,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (UInt32)512;
+                    return 512;
                 }
 
                 /// <summary>
@@ -1194,7 +1194,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public  UInt32 Length()
                 {
-                    return (UInt32)20;
+                    return 20;
                 }
 
                 /// <summary>
@@ -1494,7 +1494,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (UInt32)512;
+                    return 512;
                 }
 
                 /// <summary>
@@ -2039,7 +2039,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (UInt32)64;
+                    return 64;
                 }
 
                 /// <summary>
@@ -2137,7 +2137,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (UInt32)16;
+                    return 16;
                 }
 
                 /// <summary>
@@ -2186,7 +2186,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (UInt32)64;
+                    return 64;
                 }
 
                 public byte[] MfgDeviceName
@@ -2283,7 +2283,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (UInt32)64;
+                    return 64;
                 }
 
                 public byte[] MfgDeviceNameCust
@@ -2385,7 +2385,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return (UInt32)128;
+                    return 128;
                 }
 
                 /// <summary>

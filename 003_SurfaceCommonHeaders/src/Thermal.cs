@@ -172,7 +172,7 @@ namespace SurfaceCommonHeaders
             ProchotReason29 = 0x10000000,
             ProchotReason30 = 0x20000000,
             ProchotReason31 = 0x40000000,
-            ProchotReason32 = (uint)0x80000000,
+            ProchotReason32 = 0x80000000,
         }
         public enum EventType : uint
         {
