@@ -140,7 +140,7 @@ public class AccSec
             /// <summary>
             /// This must return the number of Val fields, 6.
             /// </summary>
-            public uint Length(){ return 6; }
+            public uint Length(){ return Constants.LegacyNumUsbDataPorts; }
             /// <summary>
             /// The getter returns a new array built from the fields, so changing an element of it
             /// does not change the struct. To store a change, assign a whole array back through the
@@ -208,7 +208,7 @@ public class AccSec
             /// <summary>
             /// This must return the number of Val fields, 32.
             /// </summary>
-            public uint Length(){ return 32; }
+            public uint Length(){ return Constants.AuthenticationNonceSizeBytes; }
             /// <summary>
             /// Reading builds a fresh array, so changing an element has no effect on the struct
             /// until the whole array is assigned back.
@@ -262,7 +262,7 @@ public class AccSec
             /// <summary>
             /// This must return the number of Val fields, 32.
             /// </summary>
-            public uint Length(){ return 32; }
+            public uint Length(){ return Constants.AuthenticationNonceSizeBytes; }
             /// <summary>
             /// Reading builds a fresh array, so changing an element has no effect on the struct
             /// until the whole array is assigned back.
@@ -300,7 +300,7 @@ public class AccSec
             /// <summary>
             /// This must return the number of Val fields, 8.
             /// </summary>
-            public uint Length(){ return 8; }
+            public uint Length(){ return Constants.AuthenticationRandomNumberMaxLengthBytes; }
             public byte[] RandomNumber { get { return StandardTypes.GetArrayFromStruct<RandomNumberArray, byte>(this); } set {StandardTypes.AssignArrayToStruct<RandomNumberArray, byte>(ref this, value);}  }
         };                   
         public AccSec.AccsecProvisioningRandomNumberRequest.RandomNumberArray RandomNumber;
@@ -327,7 +327,7 @@ public class AccSec
             /// <summary>
             /// This must return the number of Val fields, 8.
             /// </summary>
-            public uint Length(){ return 8; }
+            public uint Length(){ return Constants.AuthenticationRandomNumberMaxLengthBytes; }
             public byte[] RandomNumber { get { return StandardTypes.GetArrayFromStruct<RandomNumberArray, byte>(this); } set {StandardTypes.AssignArrayToStruct<RandomNumberArray, byte>(ref this, value);}  }
         };                   
         public AccSec.AccsecProvisioningRndNumRsp.RandomNumberArray RandomNumber;

@@ -814,7 +814,7 @@ namespace SurfaceCommonHeaders
                 /// Must equal the number of ValN fields above; the array property relies on this
                 /// count.
                 /// </summary>
-                public uint Length() => 48;
+                public uint Length() => Constants.BatteryMaxDataBlockSizeBytes;
                 /// <summary>
                 /// The getter builds a new array each call, so changing its elements does not
                 /// change the struct; assign the whole array through the setter instead.
@@ -872,7 +872,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must equal the 32 ValN fields and BatteryMaxPsuTransitionEventRspCount.
                 /// </summary>
-                public uint Length() => 32;
+                public uint Length() => Constants.BatteryMaxPsuTransitionEventRspCount;
                 public PsuTransitionEvent[] PsuEventCache
                 {
                     get { return StandardTypes.GetArrayFromStruct<PsuEventCacheArray, PsuTransitionEvent>(this); }
@@ -962,7 +962,7 @@ namespace SurfaceCommonHeaders
                 /// Seven entries, one per ValN field; the byte size is 28 for this uint array, not
                 /// 7.
                 /// </summary>
-                public uint Length() => 7;
+                public uint Length() => Constants.BatteryProtectionModeWindowSizeBytes;
                 public uint[] BpmDailyHvt
                 {
                     get { return StandardTypes.GetArrayFromStruct<BpmDailyHvtArray, uint>(this); }
@@ -979,7 +979,7 @@ namespace SurfaceCommonHeaders
                 public UInt16 Val4;
                 public UInt16 Val5;
                 public UInt16 Val6;
-                public uint Length() => 7;
+                public uint Length() => Constants.BatteryProtectionModeWindowSizeBytes;
                 public UInt16[] BpmDailyCnt
                 {
                     get { return StandardTypes.GetArrayFromStruct<BpmDailyCntArray, UInt16>(this); }
@@ -1047,7 +1047,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Equals BatteryModuleNumberSizeBytes.
                 /// </summary>
-                public uint Length() => 21;
+                public uint Length() => Constants.BatteryModuleNumberSizeBytes;
                 public byte[] ModelNumber
                 {
                     get { return StandardTypes.GetArrayFromStruct<ModelNumberArray, Byte>(this); }
@@ -1071,7 +1071,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Equals BatterySerialNumberSizeBytes.
                 /// </summary>
-                public uint Length() => 11;
+                public uint Length() => Constants.BatterySerialNumberSizeBytes;
                 public byte[] SerialNumber
                 {
                     get { return StandardTypes.GetArrayFromStruct<SerialNumberArray, Byte>(this); }
@@ -1089,7 +1089,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Equals BatteryTypeSizeBytes.
                 /// </summary>
-                public uint Length() => 5;
+                public uint Length() => Constants.BatteryTypeSizeBytes;
                 public byte[] BatteryType
                 {
                     get { return StandardTypes.GetArrayFromStruct<BatteryTypeArray, Byte>(this); }
@@ -1123,7 +1123,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Equals BatteryManufacturerSizeBytes.
                 /// </summary>
-                public uint Length() => 21;
+                public uint Length() => Constants.BatteryManufacturerSizeBytes;
                 public byte[] Manufacturer
                 {
                     get { return StandardTypes.GetArrayFromStruct<ManufacturerArray, Byte>(this); }
@@ -1174,7 +1174,7 @@ namespace SurfaceCommonHeaders
                 public Byte Val29;
                 public Byte Val30;
                 public Byte Val31;
-                public uint Length() => 32;
+                public uint Length() => Constants.BatteryManufacturingInfoSizeBytes;
                 public byte[] MfgInfo
                 {
                     get { return StandardTypes.GetArrayFromStruct<MfgInfoArray, Byte>(this); }
@@ -1224,7 +1224,7 @@ namespace SurfaceCommonHeaders
                 public Byte Val29;
                 public Byte Val30;
                 public Byte Val31;
-                public uint Length() => 32;
+                public uint Length() => Constants.BatteryFuelGaugeDaStatus1Bytes;
                 public byte[] _DaStatus1
                 {
                     get { return StandardTypes.GetArrayFromStruct<_DaStatus1Array, Byte>(this); }
@@ -1266,7 +1266,7 @@ namespace SurfaceCommonHeaders
                 public Byte Val21;
                 public Byte Val22;
                 public Byte Val23;
-                public uint Length() => 24;
+                public uint Length() => Constants.BatteryFuelGaugeDaStatus2Bytes;
                 public byte[] _DaStatus2
                 {
                     get { return StandardTypes.GetArrayFromStruct<_DaStatus2Array, Byte>(this); }
@@ -1456,7 +1456,7 @@ namespace SurfaceCommonHeaders
                 public Byte Val16;
                 public Byte Val17;
                 public Byte Val18;
-                public uint Length() => 19;
+                public uint Length() => Constants.BatterySerializationSerialNumberSizeBytes;
                 public byte[] SerializationSerialNumber
                 {
                     get { return StandardTypes.GetArrayFromStruct<SerializationSerialNumberArray, Byte>(this); }
@@ -1766,7 +1766,7 @@ namespace SurfaceCommonHeaders
                 public byte Val21;
                 public byte Val22;
                 public byte Val23;
-                public uint Length() => 24;
+                public uint Length() => Constants.BatteryMaxPccPredictionCount;
                 public byte[] CurrentHourlyPredictions
                 {
                     get { return StandardTypes.GetArrayFromStruct<CurrentHourlyPredictionsArray, Byte>(this); }
@@ -1884,7 +1884,7 @@ namespace SurfaceCommonHeaders
                 public byte Val21;
                 public byte Val22;
                 public byte Val23;
-                public uint Length() => 24;
+                public uint Length() => Constants.BatteryMaxPccPredictionCount;
                 public byte[] HourlyPredictions
                 {
                     get { return StandardTypes.GetArrayFromStruct<HourlyPredictionsArray, Byte>(this); }

@@ -472,7 +472,7 @@ namespace SurfaceCommonHeaders
 				/// This must equal the number of ValN fields above, which is 94, the same as
 				/// DebugMaxPeekMemDataLengthBytes.
 				/// </summary>
-				public UInt32 Length() { return 94; }
+				public UInt32 Length() { return Constants.DebugMaxPeekMemDataLengthBytes; }
 				/// <summary>
 				/// The getter returns a new array built from the fields. The setter writes through
 				/// ref this, so call it on the real field path, such as
@@ -522,7 +522,7 @@ namespace SurfaceCommonHeaders
 				public byte Val14;
 				public byte Val15;
 
-				public UInt32 Length() { return 16; }
+				public UInt32 Length() { return Constants.DebugMaxI2CRdBytes; }
 				public Byte[] DataBytes
 				{
 					get { return StandardTypes.GetArrayFromStruct<Debug.I2CReadRsp.DataBytesArray, byte>(this); }
@@ -570,7 +570,7 @@ namespace SurfaceCommonHeaders
 				public byte Val14;
 				public byte Val15;
 
-				public UInt32 Length() { return 16; }
+				public UInt32 Length() { return Constants.DebugMaxI2CRdBytes; }
 				public Byte[] DataBytes
 				{
 					get { return StandardTypes.GetArrayFromStruct<Debug.I2CReadExtendedAddressRsp.DataBytesArray, byte>(this); }
@@ -623,7 +623,7 @@ namespace SurfaceCommonHeaders
 				public byte Val14;
 				public byte Val15;
 
-				public UInt32 Length() { return 16; }
+				public UInt32 Length() { return Constants.DebugMaxI2CRdBytes; }
 				public Byte[] DataBytes
 				{
 					get { return StandardTypes.GetArrayFromStruct<Debug.I2CRead4BytesAddressRsp.DataBytesArray, byte>(this); }
@@ -650,7 +650,7 @@ namespace SurfaceCommonHeaders
 				public byte Val0;
 				public byte Val1;
 
-				public UInt32 Length() { return 2; }
+				public UInt32 Length() { return Constants.DebugMaxI2CWrBytes; }
 				public Byte[] DataBytes
 				{
 					get { return StandardTypes.GetArrayFromStruct<Debug.I2CWriteCmd.DataBytesArray, byte>(this); }
@@ -706,7 +706,7 @@ namespace SurfaceCommonHeaders
 				/// <summary>
 				/// This must equal the ValN count of 16.
 				/// </summary>
-				public UInt32 Length() { return 16; }
+				public UInt32 Length() { return Constants.DebugMaxSpiTxLenBytes; }
 				public Byte[] TxDataBuffer
 				{
 					get { return StandardTypes.GetArrayFromStruct<Debug.SpiReadWrite.TxDataBufferArray, byte>(this); }
@@ -964,7 +964,7 @@ namespace SurfaceCommonHeaders
 				/// <summary>
 				/// This counts ushort elements, not bytes. The array occupies 60 bytes.
 				/// </summary>
-				public UInt32 Length() { return 30; }
+				public UInt32 Length() { return Constants.DebugMaxFilesPrintElevation; }
 				public UInt16[] FileNameHash
 				{
 					get { return StandardTypes.GetArrayFromStruct<Debug.FileLevelPrintCmd.FileNameHashArray, ushort>(this); }

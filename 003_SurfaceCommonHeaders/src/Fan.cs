@@ -40,7 +40,7 @@ namespace SurfaceCommonHeaders
                 /// Must equal the count of Val fields and Constants.MaximumNumberSpeedBukets;
                 /// changing one without the others breaks the layout.
                 /// </summary>
-                public uint Length() { return 11u; }
+                public uint Length() { return Constants.MaximumNumberSpeedBukets; }
             }
         }
 

@@ -249,7 +249,7 @@ namespace SurfaceCommonHeaders
                 /// Element count, not a byte count. It has to match the number of Val fields above,
                 /// because the array helpers go by the declared fields.
                 /// </summary>
-                public uint Length() { return 52; }
+                public uint Length() { return Constants.PacketMaxSize; }
 
 
                  /// <summary>
@@ -1490,7 +1490,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Element count of the data bytes, equal to Constants.PacketMaxSize.
                 /// </summary>
-                public uint Length() { return 52; }
+                public uint Length() { return Constants.PacketMaxSize; }
 
 
                  /// <summary>
@@ -1644,7 +1644,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Element count, equal to Constants.CfuMaxComponents.
                 /// </summary>
-                public uint Length() { return 7; }
+                public uint Length() { return Constants.CfuMaxComponents; }
 
 
                  /// <summary>
@@ -1773,7 +1773,7 @@ namespace SurfaceCommonHeaders
                 public byte Val29;
                 public byte Val30;
                 public byte Val31;
-                public uint Length() { return 32; }
+                public uint Length() { return Constants.CfuChallengeSizeBytes; }
 
 
                  /// <summary>

@@ -588,7 +588,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return 512;
+                    return Constants.LogInfoMaxPayloadSizeByte;
                 }
 
                 /// <summary>
@@ -1194,7 +1194,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public  UInt32 Length()
                 {
-                    return 20;
+                    return Constants.LogInfoMaxReportableLogClasses;
                 }
 
                 /// <summary>
@@ -1494,7 +1494,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return 512;
+                    return Constants.LogInfoMaxMfgDataSize;
                 }
 
                 /// <summary>
@@ -2039,7 +2039,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return 64;
+                    return Constants.LogMaxMfgSerialNumSize;
                 }
 
                 /// <summary>
@@ -2137,7 +2137,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return 16;
+                    return Constants.LogManufactureGuidSize;
                 }
 
                 /// <summary>
@@ -2186,7 +2186,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return 64;
+                    return Constants.LogMaxMfgDeviceNameSizeByte;
                 }
 
                 public byte[] MfgDeviceName
@@ -2283,7 +2283,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return 64;
+                    return Constants.LogMaxMfgDeviceNameSizeByte;
                 }
 
                 public byte[] MfgDeviceNameCust
@@ -2385,7 +2385,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public UInt32 Length()
                 {
-                    return 128;
+                    return Constants.LogMaxTelemetryEventOptionalData;
                 }
 
                 /// <summary>

@@ -338,7 +338,7 @@ namespace SurfaceCommonHeaders
                 /// This value is fixed and must be changed together with the number of Val fields
                 /// declared above. Nothing ties the two together automatically.
                 /// </summary>
-                public uint Length() { return 255; }
+                public uint Length() { return Constants.PenDataSizeBytes; }
 
                 /// <summary>
                 /// Because the setter writes through ref this, it must be called on a variable or
@@ -529,7 +529,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// This value must equal the number of Val fields above and PenTagUidSizeBytes.
                 /// </summary>
-                public uint Length() { return 7; }
+                public uint Length() { return Constants.PenTagUidSizeBytes; }
 
                 /// <summary>
                 /// The setter writes through ref this, so it only takes effect when called on the
@@ -820,7 +820,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// This value must match the number of Val fields above.
                 /// </summary>
-                public uint Length() { return 255; }
+                public uint Length() { return Constants.PenDataSizeBytes; }
 
                 public byte[] Data
                 {
@@ -1140,7 +1140,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// This value must match the number of Val fields above.
                 /// </summary>
-                public uint Length() { return 255; }
+                public uint Length() { return Constants.PenDataSizeBytes; }
 
                 public byte[] Data
                 {
@@ -1440,7 +1440,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// This value must match the number of Val fields above.
                 /// </summary>
-                public uint Length() { return 255; }
+                public uint Length() { return Constants.PenDataSizeBytes; }
 
                 public byte[] Data
                 {
@@ -1731,7 +1731,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// This value must match the number of Val fields above.
                 /// </summary>
-                public uint Length() { return 255; }
+                public uint Length() { return Constants.PenDataSizeBytes; }
 
                 public byte[] Data
                 {

@@ -153,7 +153,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public uint Length()
                 {
-                    return 20;
+                    return Constants.MaxTcSamResponse;
                 }
                 /// <summary>
                 /// Returns a copy of the bytes. Writing goes through the setter only.
@@ -201,7 +201,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public uint Length()
                 {
-                    return 20;
+                    return Constants.MaxTcSamResponse;
                 }
                 public byte[] Value
                 {
@@ -250,7 +250,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public uint Length()
                 {
-                    return 20;
+                    return Constants.MaxTcSamResponse;
                 }
                 public byte[] SrcCapabilities
                 {
@@ -296,7 +296,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public uint Length()
                 {
-                    return 20;
+                    return Constants.MaxTcSamResponse;
                 }
                 public byte[] Capabilities
                 {
@@ -421,7 +421,7 @@ namespace SurfaceCommonHeaders
                 /// </summary>
                 public uint Length()
                 {
-                    return 64;
+                    return Constants.MaxTdmRxBufferLen;
                 }
                 public byte[] TdmRxBuffer
                 {

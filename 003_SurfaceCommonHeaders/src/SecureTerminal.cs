@@ -220,7 +220,7 @@ namespace SurfaceCommonHeaders
           /// <summary>
           /// Gets the size of the array that this struct represents
           /// </summary>
-          public uint Length() { return 93; }
+          public uint Length() { return Constants.SecureTerminalShortPayloadSize; }
 
           /// <summary>
           /// Length() here is the fixed capacity of 93 and never changes. It is separate from the
@@ -382,7 +382,7 @@ namespace SurfaceCommonHeaders
             /// <summary>
             /// Gets the size of the array that this struct represents
             /// </summary>
-            public uint Length() { return 125; }
+            public uint Length() { return Constants.SecureTerminalMediumPayloadSize; }
 
             /// <summary>
             /// Length() is the fixed capacity of 125. The setter writes through ref this, so only
@@ -940,7 +940,7 @@ namespace SurfaceCommonHeaders
           /// <summary>
           /// Gets the size of the array that this struct represents
           /// </summary>
-          public uint Length() { return 512; }
+          public uint Length() { return Constants.SecureTerminalPayloadSize; }
 
           /// <summary>
           /// The setter writes through ref this into this instance. A copy of the enclosing
@@ -982,7 +982,7 @@ namespace SurfaceCommonHeaders
               /// <summary>
               /// Gets the size of the array that this struct represents
               /// </summary>
-              public uint Length() { return 4; }
+              public uint Length() { return Constants.SecureTerminalHealthReportHostNonceLen; }
 
               /// <summary>
               /// Length() returns 4, a count of UInt32 elements. The nonce takes 16 bytes on the
@@ -1544,7 +1544,7 @@ namespace SurfaceCommonHeaders
               /// <summary>
               /// Gets the size of the array that this struct represents
               /// </summary>
-              public uint Length() { return 512; }
+              public uint Length() { return Constants.SecureTerminalPayloadSize; }
 
               /// <summary>
               /// Length() is always 512. The setter writes through ref this into this instance
@@ -1586,7 +1586,7 @@ namespace SurfaceCommonHeaders
               /// <summary>
               /// Gets the size of the array that this struct represents
               /// </summary>
-              public uint Length() { return 4; }
+              public uint Length() { return Constants.SecureTerminalNumberOfStates; }
 
               /// <summary>
               /// Elements are TelemetryStateEntry structs rather than bytes, so the returned array
@@ -2215,7 +2215,7 @@ namespace SurfaceCommonHeaders
               /// <summary>
               /// Gets the size of the array that this struct represents
               /// </summary>
-              public uint Length() { return 512; }
+              public uint Length() { return Constants.SecureTerminalPayloadSize; }
 
               /// <summary>
               /// Length() is always 512. The setter writes through ref this into this instance

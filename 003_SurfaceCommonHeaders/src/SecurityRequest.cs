@@ -127,7 +127,7 @@ namespace SurfaceCommonHeaders {
 				/// Kept equal to Constants.MaxNonceSizeBytes and to the 32 Val fields.
 				/// </summary>
 				public uint Length(){
-					return 32;
+					return Constants.MaxNonceSizeBytes;
 				}
 				public byte[] _Nonce{
 					get{

@@ -103,7 +103,7 @@ namespace SurfaceCommonHeaders
                 /// Must match the number of Val fields above; keep it and
                 /// Constants.MaxFeatureReportSizeBytes in step when either changes.
                 /// </summary>
-                public UInt32 Length() { return 55; }
+                public UInt32 Length() { return Constants.MaxFeatureReportSizeBytes; }
                 /// <summary>
                 /// Exposes the fixed fields as an array. The getter builds the array from the
                 /// current field values, and the setter writes back through ref this, so it affects
@@ -201,7 +201,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MaxInputOutputReportSizeBytes.
                 /// </summary>
-                public UInt32 Length() { return 63; }
+                public UInt32 Length() { return Constants.MaxInputOutputReportSizeBytes; }
                 public byte[] Data
                 {
                     get
@@ -360,7 +360,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MaxTypeStringSizeBytes.
                 /// </summary>
-                public UInt32 Length() { return 128; }
+                public UInt32 Length() { return Constants.MaxTypeStringSizeBytes; }
                 public sbyte[] TypeString
                 {
                     get
@@ -465,7 +465,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MaxAcsCalibrationChunkSizeBytes.
                 /// </summary>
-                public UInt32 Length() { return 64; }
+                public UInt32 Length() { return Constants.MaxAcsCalibrationChunkSizeBytes; }
                 public byte[] CalibrationData
                 {
                     get
@@ -560,7 +560,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MaxAcsCalibrationChunkSizeBytes.
                 /// </summary>
-                public UInt32 Length() { return 64; }
+                public UInt32 Length() { return Constants.MaxAcsCalibrationChunkSizeBytes; }
                 public byte[] CalibrationData
                 {
                     get
@@ -598,7 +598,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MotionFusionJrConfigSizeBytes.
                 /// </summary>
-                public UInt32 Length() { return 8; }
+                public UInt32 Length() { return Constants.MotionFusionJrConfigSizeBytes; }
                 public byte[] Config
                 {
                     get
@@ -636,7 +636,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MotionFusionJrConfigSizeBytes.
                 /// </summary>
-                public UInt32 Length() { return 8; }
+                public UInt32 Length() { return Constants.MotionFusionJrConfigSizeBytes; }
                 public byte[] Config
                 {
                     get
@@ -730,7 +730,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MaxTestDataSizeBytes.
                 /// </summary>
-                public UInt32 Length() { return 64; }
+                public UInt32 Length() { return Constants.MaxTestDataSizeBytes; }
                 public byte[] Buffer
                 {
                     get
@@ -791,7 +791,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must match the Val count and Constants.MaxNumberOfVirtualImuSensors.
                 /// </summary>
-                public UInt32 Length() { return 17; }
+                public UInt32 Length() { return Constants.MaxNumberOfVirtualImuSensors; }
                 public VirtualSensorStatus[] VirtualSensorsList
                 {
                     get

@@ -36,7 +36,7 @@ namespace SurfaceCommonHeaders
                 /// Must equal the number of Val fields, since the array helpers rely on the struct
                 /// size to match it.
                 /// </summary>
-                public uint Length() { return 32; }
+                public uint Length() { return Constants.AuthSha256DigestLengthBytes; }
                 public byte[] Hash
                 {
                     get { return StandardTypes.GetArrayFromStruct<HashArray, byte>(this); }
@@ -83,7 +83,7 @@ namespace SurfaceCommonHeaders
                 public byte Val208, Val209, Val210, Val211, Val212, Val213, Val214, Val215, Val216, Val217, Val218, Val219, Val220, Val221, Val222, Val223;
                 public byte Val224, Val225, Val226, Val227, Val228, Val229, Val230, Val231, Val232, Val233, Val234, Val235, Val236, Val237, Val238, Val239;
                 public byte Val240, Val241, Val242, Val243, Val244, Val245, Val246, Val247, Val248, Val249, Val250, Val251, Val252, Val253, Val254, Val255;
-                public uint Length() { return 256; }
+                public uint Length() { return Constants.AuthDataBlockMaxSizeBytes; }
                 public byte[] SecureElemData
                 {
                     get { return StandardTypes.GetArrayFromStruct<SecureElemDataArray, byte>(this); }
@@ -153,7 +153,7 @@ namespace SurfaceCommonHeaders
                 /// <summary>
                 /// Must equal the 74 Val fields and AuthNonceSignatureSizeBytes.
                 /// </summary>
-                public uint Length() { return 74; }
+                public uint Length() { return Constants.AuthNonceSignatureSizeBytes; }
                 public byte[] _Signature
                 {
                     get { return StandardTypes.GetArrayFromStruct<_SignatureArray, byte>(this); }
@@ -195,7 +195,7 @@ namespace SurfaceCommonHeaders
                 public byte Val208, Val209, Val210, Val211, Val212, Val213, Val214, Val215, Val216, Val217, Val218, Val219, Val220, Val221, Val222, Val223;
                 public byte Val224, Val225, Val226, Val227, Val228, Val229, Val230, Val231, Val232, Val233, Val234, Val235, Val236, Val237, Val238, Val239;
                 public byte Val240, Val241, Val242, Val243, Val244, Val245, Val246, Val247, Val248, Val249, Val250, Val251, Val252, Val253, Val254, Val255;
-                public uint Length() { return 256; }
+                public uint Length() { return Constants.AuthDataBlockMaxSizeBytes; }
                 public byte[] SecureElemData
                 {
                     get { return StandardTypes.GetArrayFromStruct<SecureElemDataArray, byte>(this); }
@@ -224,7 +224,7 @@ namespace SurfaceCommonHeaders
                 /// Four 32-bit values, matching AuthRngSampleSizeN; the array is 16 bytes.
                 /// </summary>
                 public uint Val0, Val1, Val2, Val3;
-                public uint Length() { return 4; }
+                public uint Length() { return Constants.AuthRngSampleSizeN; }
                 public uint[] RandomNumbers
                 {
                     get { return StandardTypes.GetArrayFromStruct<RandomNumbersArray, uint>(this); }

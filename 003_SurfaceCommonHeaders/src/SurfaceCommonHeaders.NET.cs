@@ -622,7 +622,7 @@ namespace SurfaceCommonHeaders
                 /// Get the length of the array this structure represents.
                 /// </summary>
                 /// <returns>The array length.</returns>
-                public uint Length() { return 32; }
+                public uint Length() { return Constants.RadioNameStringLength; }
 
                 /// <summary>
                 /// Get and set the array embedded into the structure.
@@ -667,7 +667,7 @@ namespace SurfaceCommonHeaders
                 /// Get the length of the array this structure represents.
                 /// </summary>
                 /// <returns>The array length.</returns>
-                public uint Length() { return 6; }
+                public uint Length() { return Constants.BluetoothAddressSize; }
 
                 /// <summary>
                 /// Get and set the array embedded into the structure.

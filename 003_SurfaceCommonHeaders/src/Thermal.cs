@@ -307,7 +307,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<SensorCoeffArray, float>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 5; }
+                public uint Length() { return Constants.NumVtsSensor; }
             }
             public SensorCoeffArray SensorCoeff;
             [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -319,7 +319,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<FanCoeffArray, float>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 3; }
+                public uint Length() { return Constants.NumVtsFanSensor; }
             }
             public FanCoeffArray FanCoeff;
             [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -331,7 +331,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<LogicalSensorsArray, byte>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 5; }
+                public uint Length() { return Constants.NumVtsSensor; }
             }
             public LogicalSensorsArray LogicalSensors;
         }
@@ -400,7 +400,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<ProfileNameArray, sbyte>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 18; }
+                public uint Length() { return Constants.SensorNameSizeBytes; }
             }
             public ProfileNameArray ProfileName;
             public ushort SocHotTripPointDk;
@@ -515,7 +515,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<TripPointNameArray, sbyte>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 18; }
+                public uint Length() { return Constants.SensorNameSizeBytes; }
             }
             public TripPointNameArray TripPointName;
         }
@@ -548,7 +548,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<LogicalInstanceListArray, byte>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 51; }
+                public uint Length() { return Constants.SensorListMax; }
             }
             public LogicalInstanceListArray LogicalInstanceList;
         }
@@ -566,7 +566,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<SensorNameArray, sbyte>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 18; }
+                public uint Length() { return Constants.SensorNameSizeBytes; }
             }
             public SensorNameArray SensorName;
         }
@@ -583,7 +583,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<SensorNameArray, sbyte>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 18; }
+                public uint Length() { return Constants.SensorNameSizeBytes; }
             }
             public SensorNameArray SensorName;
         }
@@ -601,7 +601,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<SensorCoeffArray, float>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 5; }
+                public uint Length() { return Constants.NumVtsSensor; }
             }
             public SensorCoeffArray SensorCoeff;
             [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -613,7 +613,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<FanCoeffArray, float>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 3; }
+                public uint Length() { return Constants.NumVtsFanSensor; }
             }
             public FanCoeffArray FanCoeff;
         }
@@ -780,7 +780,7 @@ namespace SurfaceCommonHeaders
                     get { return GetArrayFromStruct<ActiveFanProfileNameArray, char>(this); }
                     set { AssignArrayToStruct(ref this, value); }
                 }
-                public uint Length() { return 18; }
+                public uint Length() { return Constants.SensorNameSizeBytes; }
             }
             public ActiveFanProfileNameArray ActiveFanProfileName;
         }

@@ -329,7 +329,7 @@ public class Touchpad
       public short Val3;
       public short Val4;
       public short Val5;
-      public uint Length() { return 6; }
+      public uint Length() { return Constants.ForceSensorChannelsCount; }
       public short[] ChannelData
       {
         get { return StandardTypes.GetArrayFromStruct<Touchpad.ForceSensorChannelData.ChannelDataArray, short>(this); }
@@ -366,7 +366,7 @@ public class Touchpad
       public ushort Val5;
       public ushort Val6;
       public ushort Val7;
-      public uint Length() { return 8; }
+      public uint Length() { return Constants.TouchpadThresholdsCount; }
       public ushort[] ThresholdGrams
       {
         get { return StandardTypes.GetArrayFromStruct<Touchpad.ThresholdParams.ThresholdGramsArray, ushort>(this); }
@@ -398,7 +398,7 @@ public class Touchpad
       public short Val3;
       public short Val4;
       public short Val5;
-      public uint Length() { return 6; }
+      public uint Length() { return Constants.ForceSensorChannelsCount; }
       public short[] ChannelData
       {
         get { return StandardTypes.GetArrayFromStruct<Touchpad.ForceSensorCalibrationData.ChannelDataArray, short>(this); }
@@ -617,7 +617,7 @@ public class Touchpad
       public byte Val113;
       public byte Val114;
       public byte Val115;
-      public uint Length() { return 116; }
+      public uint Length() { return Constants.TouchpadBufferSize; }
       public byte[] Data
       {
         get { return StandardTypes.GetArrayFromStruct<Touchpad.CapacitanceDataRsp.DataArray, byte>(this); }
@@ -1156,7 +1156,7 @@ public class Touchpad
       public byte Val509;
       public byte Val510;
       public byte Val511;
-      public uint Length() { return 512; }
+      public uint Length() { return Constants.MaxTchpdPostBootRxBufferLen; }
       public byte[] TchpdRxBuffer
       {
         get { return StandardTypes.GetArrayFromStruct<Touchpad.TchpdPostBuffer.TchpdRxBufferArray, byte>(this); }
